@@ -1,0 +1,22 @@
+using Lanrinix.WordConnector.Interfaces;
+using Lanrinix.Utils;
+
+namespace Lanrinix.WordConnector.MSO
+{
+	/// <summary>
+	/// Wrapper for Columns
+	/// </summary>
+	/// 
+	class Columns : BaseObjectContainer, IColumns {
+		public Columns(object Columns):base(Columns){
+		}
+
+		/// <summary>
+		/// The index is passed unchanged to Item, unlike the OO wrapper, which subtracts one.
+		/// </summary>
+		public IColumn this[int index]{
+			get{ return new Column(this.GetByIndex(index)); }
+		}
+		
+	}
+}

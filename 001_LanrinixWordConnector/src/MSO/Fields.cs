@@ -1,0 +1,69 @@
+using System;
+using Lanrinix.WordConnector.Interfaces;
+using Lanrinix.Utils;
+
+namespace Lanrinix.WordConnector.MSO
+{
+    /// <summary>
+    /// Wraps a Word Fields collection.
+    /// </summary>
+    class Fields : BaseObjectContainer, IFields
+    {
+        public Fields(object fields)
+            : base(fields)
+        { }
+
+        #region IFields Members
+
+        public void Update()
+        {
+            // Update refreshes every field in the collection with one COM call.
+            DynamicLink.InvokeMethod(list, "Update", null);
+        }
+        #endregion
+
+        #region IFields Members
+
+        public IField this[int index]
+        {
+            get
+            { return new Field(this.GetByIndex(index)); }
+        }
+
+        #endregion
+    }
+
+    /// <summary>
+    /// Wraps a single Word field.
+    /// </summary>
+    class Field : AbstractObjectClass, IField
+    {
+        public Field(object field)
+            : base(field)
+        { }
+
+        #region IField Members
+
+        public string Data
+        {
+            get
+            {
+                object Data = DynamicLink.InvokeGetProperty(innerObject, "Data");
+                // A non-string COM value makes this cast throw.
+                return (string)Data;
+            }
+        }
+
+        public IRange Result
+        {
+            get
+            {
+                object Result = DynamicLink.InvokeGetProperty(innerObject, "Result");
+                // The result range gets a null owner, so it has no parent object to go back to.
+                return new Range(Result, null);
+            }
+        }
+
+        #endregion
+    }
+}
