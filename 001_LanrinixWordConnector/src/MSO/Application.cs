@@ -3,7 +3,6 @@ using Lanrinix.WordConnector.Interfaces;
 using Lanrinix.WordConnector.OO;
 using System.Runtime.InteropServices;
 using System.Reflection;
-using Lanrinix.OS.Common;
 using Lanrinix.Utils;
 
 namespace Lanrinix.WordConnector.MSO

@@ -5,6 +5,7 @@ namespace Lanrinix.WordConnector.MSO
 {
 	/// <summary>
 	/// Wrapper for Columns
+	/// Wraps a Word Columns collection and hands each item back as a Column.
 	/// </summary>
 	/// 
 	class Columns : BaseObjectContainer, IColumns {

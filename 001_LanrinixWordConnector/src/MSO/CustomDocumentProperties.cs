@@ -87,9 +87,8 @@ namespace Lanrinix.WordConnector.MSO
 
             public DocumentProperty Current
             {
-                // The position goes unchanged into the indexer, so after the first MoveNext it
-                // asks for index 0.
-                get { return (DocumentProperty)wordDocumentProperties[position]; }
+                // The indexer takes Word's index, which counts from 1, so position 0 reads index 1.
+                get { return (DocumentProperty)wordDocumentProperties[position + 1]; }
             }
 
             #endregion
@@ -109,13 +108,13 @@ namespace Lanrinix.WordConnector.MSO
 
             object IEnumerator.Current
             {
-                get { return wordDocumentProperties[position]; }
+                get { return wordDocumentProperties[position + 1]; }
             }
 
             public bool MoveNext()
             {
                 this.position++;
-                // Stops once position reaches Count, so the last index read is Count-1.
+                // Stops once position reaches Count, so the last index read is Count.
                 return (position < this.wordDocumentProperties.Count);
             }
 

@@ -2,7 +2,6 @@ using Lanrinix.WordConnector.Interfaces;
 using System.Collections.Generic;
 using System;
 using Lanrinix.Utils;
-using Lanrinix.OS.Common;
 using System.IO;
 using System.Reflection;
 
@@ -59,7 +58,11 @@ namespace Lanrinix.WordConnector.MSO
 
         public System.Collections.IEnumerator GetEnumerator()
         {
-            throw new Exception("The method or operation is not implemented.");
+            // Word counts its documents from 1.
+            for (int index = 1; index <= this.Count; index++)
+            {
+                yield return this[index];
+            }
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using Lanrinix.WordConnector.Interfaces;
 using Lanrinix.Utils;
-using Lanrinix.OS.Common;
 using Lanrinix.WordConnector.MSO;
 
 namespace Lanrinix.WordConnector.OO

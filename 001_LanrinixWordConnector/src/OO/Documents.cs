@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Lanrinix.WordConnector.Interfaces;
-using Lanrinix.OS.Common;
 using System.Reflection;
 using Lanrinix.Utils;
 using Lanrinix.WordConnector.MSO;
@@ -124,7 +123,7 @@ namespace Lanrinix.WordConnector.OO
 
         public System.Collections.IEnumerator GetEnumerator()
         {
-            throw new Exception("The method or operation is not implemented.");
+            return this.docsList.GetEnumerator();
         }
 
         #endregion

@@ -1,0 +1,7 @@
+namespace Lanrinix.WordConnector.Interfaces
+{
+    public interface ICell
+    {
+        IRange Range { get; }
+    }
+}

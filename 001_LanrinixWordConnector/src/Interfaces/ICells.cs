@@ -1,0 +1,7 @@
+namespace Lanrinix.WordConnector.Interfaces
+{
+    public interface ICells
+    {
+        ICell this[int index] { get; }
+    }
+}

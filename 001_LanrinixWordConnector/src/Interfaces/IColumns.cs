@@ -1,0 +1,7 @@
+namespace Lanrinix.WordConnector.Interfaces
+{
+    public interface IColumns
+    {
+        IColumn this[int index] { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Lanrinix.WordConnector.Interfaces
+{
+    public interface IHeaders
+    {
+        IHeader this[int index] { get; }
+    }
+}

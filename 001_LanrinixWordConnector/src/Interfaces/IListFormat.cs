@@ -1,0 +1,8 @@
+namespace Lanrinix.WordConnector.Interfaces
+{
+    public interface IListFormat
+    {
+        void ApplyNumberDefault();
+        void ApplyBulletDefault();
+    }
+}

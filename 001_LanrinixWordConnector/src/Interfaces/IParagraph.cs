@@ -1,0 +1,7 @@
+namespace Lanrinix.WordConnector.Interfaces
+{
+    public interface IParagraph
+    {
+        IRange Range { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Lanrinix.WordConnector.Interfaces
+{
+    public interface IParagraphFormat
+    {
+        int Alignment { get; set; }
+    }
+}

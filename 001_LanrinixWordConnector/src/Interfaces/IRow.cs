@@ -1,0 +1,6 @@
+namespace Lanrinix.WordConnector.Interfaces
+{
+    public interface IRow
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Lanrinix.WordConnector.Interfaces
+{
+    public interface IRows
+    {
+        IRow Add();
+        int Alignment { set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Lanrinix.WordConnector.Interfaces
+{
+    public interface ISections
+    {
+        ISection Last { get; }
+        ISection this[int index] { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Lanrinix.WordConnector.Interfaces
+{
+    public interface ITables
+    {
+        ITable this[int index] { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Lanrinix.WordConnector.Interfaces
+{
+    public interface IWords
+    {
+        IRange this[int index] { get; }
+    }
+}
