@@ -24,7 +24,7 @@ namespace GalveRix
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(7)]
-        UserItem AddButton([In] int DestIndex, [In] ActionTypeConstants ActionType = ActionTypeConstants.ActionTypeAction, [In, Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] string ActionName, [In, Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] string Caption, [In, Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] string Hint, [In, Optional, DefaultParameterValue(-1)] int ImageIndex);
+        UserItem AddButton([In] int DestIndex, [In] ActionTypeConstants ActionType = ActionTypeConstants.ActionTypeAction, [In, MarshalAs(UnmanagedType.BStr)] string ActionName = "", [In, MarshalAs(UnmanagedType.BStr)] string Caption = "", [In, MarshalAs(UnmanagedType.BStr)] string Hint = "", [In] int ImageIndex = -1);
         [DispId(8)]
         void MoveButton([In] int SourceIndex, [In] int DestIndex);
         [DispId(9)]

@@ -1,0 +1,7 @@
+namespace GalveRix
+{
+    public enum ActionTypeConstants
+    {
+        ActionTypeAction = 0
+    }
+}

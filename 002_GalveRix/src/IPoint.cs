@@ -1,0 +1,13 @@
+namespace GalveRix
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("600A0004-170B-11D7-A13A-0050BF5A903A"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
+    public interface IPoint
+    {
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        double DistanceTo([In] double X, [In] double Y);
+    }
+}

@@ -1,0 +1,6 @@
+namespace GalveRix
+{
+    public interface UserItem
+    {
+    }
+}
