@@ -76,7 +76,7 @@ namespace Stubs.Word
             Name = name;
             Body = new Story(this);
             Body.Replace(0, 0, text);
-            Bookmarks = new Bookmarks(this);
+            Bookmarks = new Bookmarks();
             Names = new Names();
             CustomDocumentProperties = new CustomDocumentProperties();
             Fields = new Fields(this);

@@ -10,12 +10,6 @@ namespace Stubs.Word
     public class Bookmarks
     {
         private readonly List<Bookmark> bookmarks = new List<Bookmark>();
-        private readonly Document document;
-
-        public Bookmarks(Document document)
-        {
-            this.document = document;
-        }
 
         public int Count => bookmarks.Count;
         public bool ShowHidden { get; set; }
@@ -67,9 +61,9 @@ namespace Stubs.Word
         /// <summary>
         /// Defines a name that refers to a bookmark.
         /// </summary>
-        public Name Add(string Name, Bookmark RefersTo)
+        public Name Add(string name, Bookmark refersTo)
         {
-            return names[Name] = new Name(RefersTo);
+            return names[name] = new Name(refersTo);
         }
 
         public Name Item(string Index)
