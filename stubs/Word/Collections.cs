@@ -7,6 +7,31 @@ using System.Text.RegularExpressions;
 
 namespace Stubs.Word
 {
+    /// <summary>
+    /// Items read by Word's index, which counts from 1.
+    /// </summary>
+    public class WordCollection<T>
+    {
+        protected readonly List<T> items;
+
+        public WordCollection()
+            : this(new List<T>())
+        {
+        }
+
+        protected WordCollection(List<T> items)
+        {
+            this.items = items;
+        }
+
+        public int Count => items.Count;
+
+        public T Item(int Index)
+        {
+            return items[Index - 1];
+        }
+    }
+
     public class Bookmarks
     {
         private readonly List<Bookmark> bookmarks = new List<Bookmark>();
@@ -82,35 +107,23 @@ namespace Stubs.Word
         public Bookmark RefersToBookmark { get; }
     }
 
-    public class CustomDocumentProperties
+    public class CustomDocumentProperties : WordCollection<DocumentProperty>
     {
-        private readonly List<DocumentProperty> properties = new List<DocumentProperty>();
-
-        public int Count => properties.Count;
-
         public DocumentProperty Add(string Name, bool LinkToContent, object Type, object Value, object LinkSource)
         {
             var property = new DocumentProperty(this, Name, Value);
-            properties.Add(property);
+            items.Add(property);
             return property;
-        }
-
-        /// <summary>
-        /// By Word's index, from 1.
-        /// </summary>
-        public DocumentProperty Item(int Index)
-        {
-            return properties[Index - 1];
         }
 
         public DocumentProperty Find(string name)
         {
-            return properties.SingleOrDefault(p => p.Name == name);
+            return items.SingleOrDefault(p => p.Name == name);
         }
 
         internal void Remove(DocumentProperty property)
         {
-            properties.Remove(property);
+            items.Remove(property);
         }
     }
 
@@ -134,9 +147,8 @@ namespace Stubs.Word
         }
     }
 
-    public class Fields
+    public class Fields : WordCollection<Field>
     {
-        private readonly List<Field> fields = new List<Field>();
         private readonly Document document;
 
         public Fields(Document document)
@@ -144,21 +156,14 @@ namespace Stubs.Word
             this.document = document;
         }
 
-        public int Count => fields.Count;
-
         /// <summary>
         /// A field whose result is shown in the given range.
         /// </summary>
         public Field Add(Range Range, string Code)
         {
             var field = new Field(Code, new Range(Range.Story, Range.Start, Range.End));
-            fields.Add(field);
+            items.Add(field);
             return field;
-        }
-
-        public Field Item(int Index)
-        {
-            return fields[Index - 1];
         }
 
         /// <summary>
@@ -167,7 +172,7 @@ namespace Stubs.Word
         /// </summary>
         public int Update()
         {
-            foreach (var field in fields)
+            foreach (var field in items)
             {
                 var code = Regex.Match(field.Code, @"^\s*DOCPROPERTY\s+""?([^""]+?)""?\s*$");
                 if (code.Success)

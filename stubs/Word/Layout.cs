@@ -6,9 +6,8 @@ using System.Linq;
 
 namespace Stubs.Word
 {
-    public class Tables
+    public class Tables : WordCollection<Table>
     {
-        private readonly List<Table> tables = new List<Table>();
         private readonly Document document;
 
         public Tables(Document document)
@@ -16,18 +15,11 @@ namespace Stubs.Word
             this.document = document;
         }
 
-        public int Count => tables.Count;
-
         public Table Add(int NumRows, int NumColumns)
         {
             var table = new Table(document, NumRows, NumColumns);
-            tables.Add(table);
+            items.Add(table);
             return table;
-        }
-
-        public Table Item(int Index)
-        {
-            return tables[Index - 1];
         }
     }
 
@@ -78,20 +70,11 @@ namespace Stubs.Word
         }
     }
 
-    public class Cells
+    public class Cells : WordCollection<Cell>
     {
-        private readonly List<Cell> cells;
-
         public Cells(IEnumerable<Cell> cells)
+            : base(cells.ToList())
         {
-            this.cells = cells.ToList();
-        }
-
-        public int Count => cells.Count;
-
-        public Cell Item(int Index)
-        {
-            return cells[Index - 1];
         }
     }
 
@@ -160,23 +143,20 @@ namespace Stubs.Word
     {
     }
 
-    public class Sections
+    public class Sections : WordCollection<Section>
     {
-        private readonly List<Section> sections = new List<Section> { new Section() };
+        public Sections()
+        {
+            items.Add(new Section());
+        }
 
-        public int Count => sections.Count;
-        public Section Last => sections[sections.Count - 1];
+        public Section Last => items[items.Count - 1];
 
         public Section Add()
         {
             var section = new Section();
-            sections.Add(section);
+            items.Add(section);
             return section;
-        }
-
-        public Section Item(int Index)
-        {
-            return sections[Index - 1];
         }
     }
 
@@ -205,15 +185,11 @@ namespace Stubs.Word
     /// <summary>
     /// A section's three headers: primary (1), first page (2) and even pages (3).
     /// </summary>
-    public class Headers
+    public class Headers : WordCollection<Header>
     {
-        private readonly Header[] headers = { new Header(), new Header(), new Header() };
-
-        public int Count => headers.Length;
-
-        public Header Item(int Index)
+        public Headers()
+            : base(new List<Header> { new Header(), new Header(), new Header() })
         {
-            return headers[Index - 1];
         }
     }
 
@@ -308,29 +284,21 @@ namespace Stubs.Word
     /// <summary>
     /// The pictures of a document; one reached from a range adds them at that range's start.
     /// </summary>
-    public class InlineShapes
+    public class InlineShapes : WordCollection<InlineShape>
     {
-        private readonly List<InlineShape> shapes;
         private readonly int position;
 
         public InlineShapes(List<InlineShape> shapes, int position)
+            : base(shapes)
         {
-            this.shapes = shapes;
             this.position = position;
         }
-
-        public int Count => shapes.Count;
 
         public InlineShape AddPicture(string FileName, bool LinkToFile, bool SaveWithDocument)
         {
             var shape = new InlineShape(FileName, LinkToFile, SaveWithDocument, position);
-            shapes.Add(shape);
+            items.Add(shape);
             return shape;
-        }
-
-        public InlineShape Item(int Index)
-        {
-            return shapes[Index - 1];
         }
     }
 
