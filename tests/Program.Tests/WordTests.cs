@@ -76,6 +76,7 @@ namespace Program.Tests
 
             Assert.Equal("One sentence. Two words!\rThird\rLast", Host<Word.Document>(document).Body.Text);
             Assert.Equal("sentence", document.Range(4, 12).Text);
+            Assert.Equal("sentence", document.Range()[4, 12].Text);
             Assert.Equal("Two words!", document.Sentences[2].Text);
             Assert.Equal("Two", document.Words[3].Text);
 

@@ -39,7 +39,7 @@ namespace Lanrinix.WordConnector.MSO
 			get	
 			{
 				object[] args = new object[]{start,end};
-				this.Object = DynamicLink.Invoke(this.parent ,"Range",BindingFlags.GetProperty, args);
+				this.Object = DynamicLink.Invoke(this.parent ,"Range",BindingFlags.InvokeMethod, args);
 				return this;
 			}
 		}
