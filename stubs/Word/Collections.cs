@@ -111,7 +111,7 @@ namespace Stubs.Word
     {
         public DocumentProperty Add(string Name, bool LinkToContent, object Type, object Value, object LinkSource)
         {
-            var property = new DocumentProperty(this, Name, Value);
+            var property = new DocumentProperty(this, Name, Value) { Type = Type };
             items.Add(property);
             return property;
         }
@@ -140,6 +140,11 @@ namespace Stubs.Word
 
         public string Name { get; }
         public object Value { get; set; }
+
+        /// <summary>
+        /// Word's MsoDocProperties code: 1 number, 2 yes or no, 3 date, 4 text, 5 decimal number.
+        /// </summary>
+        public object Type { get; set; }
 
         public void Delete()
         {

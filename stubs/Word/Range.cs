@@ -68,6 +68,7 @@ namespace Stubs.Word
         }
 
         public Story Story { get; }
+        public Document Document => Story.Document;
         public int Start { get; set; }
         public int End { get; set; }
         public Font Font { get; } = new Font();
@@ -180,11 +181,27 @@ namespace Stubs.Word
         public Range Last => new Range(Range.Story, Range.End - 1, Range.End);
     }
 
+    /// <summary>
+    /// As in Word, Size is a Single, and Bold and Italic are Longs: -1 for true, 0 for false.
+    /// </summary>
     public class Font
     {
-        public int Size { get; set; }
-        public bool Bold { get; set; }
-        public bool Italic { get; set; }
+        private int bold, italic;
+
+        public float Size { get; set; }
+
+        public object Bold
+        {
+            get { return bold; }
+            set { bold = Convert.ToBoolean(value) ? -1 : 0; }
+        }
+
+        public object Italic
+        {
+            get { return italic; }
+            set { italic = Convert.ToBoolean(value) ? -1 : 0; }
+        }
+
         public object Underline { get; set; }
         public string Name { get; set; }
         public object Color { get; set; }

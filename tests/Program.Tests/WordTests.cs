@@ -72,28 +72,36 @@ namespace Program.Tests
             all.Text = "One sentence. Two words!";
             all.InsertParagraphAfter();
             all.InsertAfter("Third");
-            document.Paragraphs.Add().Range.Text = "Last";
+            IRange last = document.Paragraphs.Add().Range;
+            last.Text = "Last";
 
             Assert.Equal("One sentence. Two words!\rThird\rLast", Host<Word.Document>(document).Body.Text);
             Assert.Equal("sentence", document.Range(4, 12).Text);
             Assert.Equal("sentence", document.Range()[4, 12].Text);
+            Assert.Equal("sentence", document.Words[3][4, 12].Text);
+            Assert.Equal("sentence", document.Sentences[2][4, 12].Text);
+            Assert.Equal("sentence", last[4, 12].Text);
             Assert.Equal("Two words!", document.Sentences[2].Text);
             Assert.Equal("Two", document.Words[3].Text);
 
             IRange first = document.Range(0, 3);
             first.Font.Bold = true;
             first.Font.Size = 14;
+            first.Font.Color = 255;
             first.ParagraphFormat.Alignment = 1;
             first.ListFormat.ApplyBulletDefault();
             Word.Range host = Host<Word.Range>(first);
-            Assert.True(host.Font.Bold && first.Font.Bold);
+            Assert.Equal(-1, host.Font.Bold);
+            Assert.True(first.Font.Bold);
             Assert.Equal(14, first.Font.Size);
+            Assert.Equal(255, first.Font.Color);
             Assert.Equal(1, host.ParagraphFormat.Alignment);
             Assert.Equal("Bullet", host.ListFormat.Applied);
 
             ICharacters characters = all.Characters(5, 8);
             characters.Font.Italic = true;
-            Assert.True(Host<Word.Characters>(characters).Font.Italic);
+            Assert.Equal(-1, Host<Word.Characters>(characters).Font.Italic);
+            Assert.True(characters.Font.Italic);
             Assert.Equal("sentence", Host<Word.Characters>(characters).Range.Text);
             Assert.Equal("e", characters.Last.Text);
         }
@@ -113,6 +121,7 @@ namespace Program.Tests
             bookmarks[2].Range.Text = "Bob";
             Assert.Equal("To: Ann\rFrom: Bob", host.Body.Text);
             Assert.Equal("from", bookmarks[2].Name);
+            Assert.Equal("To", bookmarks["to"].Range[0, 2].Text);
 
             bookmarks.ShowHidden = true;
             Assert.True(host.Bookmarks.ShowHidden && bookmarks.ShowHidden);
@@ -133,6 +142,9 @@ namespace Program.Tests
             properties.Add("Client", false, 4, "Acme", null);
             properties.Add("Amount", false, 1, 12, null);
             properties[2].Value = 15;
+            Assert.Equal(typeof(string), properties[1].Type);
+            properties[2].Type = typeof(double);
+            Assert.Equal(5, host.CustomDocumentProperties.Item(2).Type);
 
             var seen = new List<string>();
             foreach (IDocumentProperty property in (IEnumerable)properties)

@@ -96,7 +96,7 @@ namespace Program.Tests
             Assert.Equal(new[] { ".uno:InsertBreak", ".uno:InsertDoc", ".uno:Paste" }, dispatched.Select(d => d.Url));
             Assert.Equal(1, dispatched[0].Argument("Kind"));
             Assert.Equal("file:///" + file, dispatched[1].Argument("Name"));
-            Assert.Equal("HTML (StarCalc)", dispatched[1].Argument("FilterName"));
+            Assert.Equal("HTML (StarWriter)", dispatched[1].Argument("FilterName"));
             Assert.Equal("Inserted", host.getText().String);
 
             var first = host.Sections.Add(new Writer.TextSection());

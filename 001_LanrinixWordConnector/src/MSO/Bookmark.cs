@@ -21,9 +21,9 @@ namespace Lanrinix.WordConnector.MSO
         public IRange Range
         {
             get
-            { return new Range(DynamicLink.InvokeGetProperty(innerObject, "Range"), this); }
-            // The value is given to Word just as it is; no wrapper is unwrapped first.
-            set { DynamicLink.InvokeSetProperty(innerObject, "Range", value); }
+            { return new Range(DynamicLink.InvokeGetProperty(innerObject, "Range")); }
+            // Word is given the range that the wrapper holds.
+            set { DynamicLink.InvokeSetProperty(innerObject, "Range", ((AbstractObjectClass)value).Object); }
         }
 
         public string Name
@@ -51,9 +51,8 @@ namespace Lanrinix.WordConnector.MSO
             }
             set
             {
-                // Calls the member with GetProperty flags while passing a value.
                 innerObject.GetType().InvokeMember(
-                "Empty", System.Reflection.BindingFlags.GetProperty,
+                "Empty", System.Reflection.BindingFlags.SetProperty,
             null, this.innerObject, new object[] { value });
             }
         }

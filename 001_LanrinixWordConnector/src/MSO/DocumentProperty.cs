@@ -29,12 +29,17 @@ namespace Lanrinix.WordConnector.MSO
 		}
 		
 		/// <summary>
-		/// The getter returns the CLR type of the boxed value, not the value itself. The setter
-		/// passes a Type object through to the host.
+		/// The CLR types of Word's MsoDocProperties codes, from 1: number, yes or no, date, text,
+		/// decimal number.
+		/// </summary>
+		private static readonly Type[] kinds = { null, typeof(int), typeof(bool), typeof(DateTime), typeof(string), typeof(double) };
+
+		/// <summary>
+		/// Word keeps the kind as an MsoDocProperties code; it is read and set through kinds.
 		/// </summary>
 		public Type Type{ 
-			get	{ 	return DynamicLink.InvokeGetProperty(this.Object,"Type").GetType();	}
-			set{ DynamicLink.InvokeSetProperty(this.Object,"Type",value);}	
+			get	{ 	return kinds[(int)DynamicLink.InvokeGetProperty(this.Object,"Type")];	}
+			set{ DynamicLink.InvokeSetProperty(this.Object,"Type",Array.IndexOf(kinds, value));}	
 		}
 	}	
 }

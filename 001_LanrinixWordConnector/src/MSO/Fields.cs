@@ -59,7 +59,7 @@ namespace Lanrinix.WordConnector.MSO
             get
             {
                 object Result = DynamicLink.InvokeGetProperty(innerObject, "Result");
-                // The result range gets a null owner, so it has no parent object to go back to.
+                // The result range gets a null owner, so its indexers reach the range's own document.
                 return new Range(Result, null);
             }
         }

@@ -17,20 +17,20 @@ namespace Lanrinix.WordConnector.MSO
 		}
 		
 		/// <summary>
-		/// This is an unboxing cast, so the host must return a boxed int or the read throws. The
-		/// same rule applies to the bool casts below.
+		/// Word gives the size as a Single, and Bold and Italic as Longs (-1 for true), so each is
+		/// converted.
 		/// </summary>
 		public int Size
-		{	get{ return (int) DynamicLink.InvokeGetProperty(this.font,"Size");}
+		{	get{ return Convert.ToInt32(DynamicLink.InvokeGetProperty(this.font,"Size"));}
 			set{ DynamicLink.InvokeSetProperty(this.font,"Size", value);} 
 		}
 		public bool Bold
-		{	get{ return (bool) DynamicLink.InvokeGetProperty(this.font,"Bold");}
+		{	get{ return Convert.ToBoolean(DynamicLink.InvokeGetProperty(this.font,"Bold"));}
 			set{ DynamicLink.InvokeSetProperty(this.font,"Bold", value);} 
 		}
 
 		public bool Italic{	
-			get{ return (bool) DynamicLink.InvokeGetProperty(this.font,"Italic");}
+			get{ return Convert.ToBoolean(DynamicLink.InvokeGetProperty(this.font,"Italic"));}
 			set{ DynamicLink.InvokeSetProperty(this.font,"Italic", value);} 
 		}
 
@@ -45,10 +45,10 @@ namespace Lanrinix.WordConnector.MSO
 			set{ DynamicLink.InvokeSetProperty(this.font,"Name",value);}}
 		
 		/// <summary>
-		/// The getter casts the returned value to string, so it must be a boxed string.
+		/// Word gives the colour as a number, which is passed through unchanged.
 		/// </summary>
 		public object Color{
-			get{ return (string) DynamicLink.InvokeGetProperty(this.font,"Color");}	
+			get{ return DynamicLink.InvokeGetProperty(this.font,"Color");}	
 			set{ DynamicLink.InvokeSetProperty(this.font,"Color",value);}
 		}
 	}

@@ -12,7 +12,7 @@ namespace Lanrinix.WordConnector.MSO
 	class Range : AbstractObjectClass, IRange{
 		/// <summary>
 		/// The object whose Range member the indexers call. It is null when the one-argument
-		/// constructor is used.
+		/// constructor is used; the indexers then call the Range of the range's own document.
 		/// </summary>
 		private object parent;
 
@@ -39,7 +39,7 @@ namespace Lanrinix.WordConnector.MSO
 			get	
 			{
 				object[] args = new object[]{start,end};
-				this.Object = DynamicLink.Invoke(this.parent ,"Range",BindingFlags.InvokeMethod, args);
+				this.Object = DynamicLink.Invoke(this.parent ?? DynamicLink.InvokeGetProperty(this.Object,"Document") ,"Range",BindingFlags.InvokeMethod, args);
 				return this;
 			}
 		}
@@ -52,7 +52,7 @@ namespace Lanrinix.WordConnector.MSO
 			get	
 			{
 				object[] args = new object[]{Index};
-				this.Object = DynamicLink.Invoke(this.parent ,"Range",BindingFlags.InvokeMethod, args);
+				this.Object = DynamicLink.Invoke(this.parent ?? DynamicLink.InvokeGetProperty(this.Object,"Document") ,"Range",BindingFlags.InvokeMethod, args);
 				return this;
 			}
 		}

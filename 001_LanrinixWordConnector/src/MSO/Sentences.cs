@@ -20,8 +20,8 @@ namespace Lanrinix.WordConnector.MSO
         {
             get
             {
-                // The collection is passed to the Range as its owner.
-                return new Range(GetByIndex(index), this);
+                // The Range gets no owner, so its indexers reach the range's own document.
+                return new Range(GetByIndex(index));
             }
         }
 

@@ -14,10 +14,10 @@ namespace Lanrinix.WordConnector.MSO
 		}
 		
 		/// <summary>
-		/// The Words wrapper itself becomes the range's parent.
+		/// The range has no parent, so its indexers reach the range's own document.
 		/// </summary>
 		public IRange this[int index]{
-			get{ return new Range (this.GetByIndex(index),this);}
+			get{ return new Range (this.GetByIndex(index));}
 		}
 	}
 }

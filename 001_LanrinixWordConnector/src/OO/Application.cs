@@ -55,17 +55,18 @@ namespace Lanrinix.WordConnector.OO
 
 		/// <summary>
 		/// Releases the Desktop reference, then forces a full collection and a generation-0
-		/// collection.
+		/// collection. The finalizer then no longer runs, so the release is not done twice.
 		/// </summary>
 		public void Dispose()	
 		{
 			Marshal.ReleaseComObject(this.application);
 			GC.GetTotalMemory(true);
 			GC.Collect(0);
+			GC.SuppressFinalize(this);
 		}
 		
 		/// <summary>
-		/// The finalizer runs the same release as Dispose.
+		/// The finalizer runs the same release as Dispose when Dispose was not called.
 		/// </summary>
 		~Application()
 		{

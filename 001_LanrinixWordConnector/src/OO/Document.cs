@@ -168,7 +168,7 @@ namespace Lanrinix.WordConnector.OO
             // file URL together with a filter name.
             DynamicLink.DispatchHelper(innerObject, ".uno:InsertDoc", 
                 DynamicLink.AddPropertyValues("Name", PathConverter(FileName)),
-                DynamicLink.AddPropertyValues("FilterName", "HTML (StarCalc)"));
+                DynamicLink.AddPropertyValues("FilterName", "HTML (StarWriter)"));
         }
 
         private static string PathConverter(string file)
