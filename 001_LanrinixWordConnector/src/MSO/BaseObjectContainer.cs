@@ -5,7 +5,7 @@ using Lanrinix.WordConnector.Interfaces;
 namespace Lanrinix.WordConnector.MSO
 {
 	/// <summary>
-	/// Summary description for AbstractObjectContainer.
+	/// Summary description for BaseObjectContainer.
 	/// </summary>
 	/// 
 	[System.Runtime.InteropServices.ComVisible(false)]

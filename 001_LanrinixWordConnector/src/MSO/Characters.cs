@@ -9,8 +9,8 @@ namespace Lanrinix.WordConnector.MSO
     /// </summary>
     class Characters : AbstractObjectClass, ICharacters
     {
-        public Characters(object сharacters)
-            : base(сharacters)
+        public Characters(object characters)
+            : base(characters)
         { }
 
         #region ICharacters Members

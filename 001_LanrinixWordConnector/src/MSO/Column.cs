@@ -8,7 +8,7 @@ namespace Lanrinix.WordConnector.MSO
 	/// Wrapper for Column
 	/// </summary>
 	class Column : AbstractObjectClass, IColumn{
-		public Column(object Column):base(Column){
+		public Column(object column):base(column){
 		}
 
 		/// <summary>

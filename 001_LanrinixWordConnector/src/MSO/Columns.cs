@@ -9,7 +9,7 @@ namespace Lanrinix.WordConnector.MSO
 	/// </summary>
 	/// 
 	class Columns : BaseObjectContainer, IColumns {
-		public Columns(object Columns):base(Columns){
+		public Columns(object columns):base(columns){
 		}
 
 		/// <summary>

@@ -9,8 +9,8 @@ namespace Lanrinix.WordConnector.MSO
     /// </summary>
     class Content : AbstractObjectClass, IContent
     {
-        public Content(object document)
-            : base(document)
+        public Content(object content)
+            : base(content)
         { }
 
         #region IContent Members

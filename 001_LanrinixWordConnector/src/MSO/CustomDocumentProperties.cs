@@ -48,7 +48,7 @@ namespace Lanrinix.WordConnector.MSO
 
         public new IEnumerator<DocumentProperty> GetEnumerator()
         {
-            return new PropertyEnumenator(this);
+            return new PropertyEnumerator(this);
         }
 
         #endregion
@@ -57,17 +57,17 @@ namespace Lanrinix.WordConnector.MSO
 
         IEnumerator IEnumerable.GetEnumerator()
         {
-            return new PropertyEnumenator(this);
+            return new PropertyEnumerator(this);
         }
 
         #endregion
 
-        #region PropertyDocument Enumenator Custom
+        #region PropertyDocument Enumerator Custom
 
         /// <summary>
         /// Walks the properties by position through this class's own indexer.
         /// </summary>
-        private class PropertyEnumenator : IEnumerator<DocumentProperty>
+        private class PropertyEnumerator : IEnumerator<DocumentProperty>
         {
             /// <summary>
             /// Starts at -1 so the first MoveNext lands on position 0.
@@ -75,12 +75,12 @@ namespace Lanrinix.WordConnector.MSO
             private int position = -1;
             private CustomDocumentProperties wordDocumentProperties;
 
-            public PropertyEnumenator(CustomDocumentProperties wordDocumentProperties)
+            public PropertyEnumerator(CustomDocumentProperties wordDocumentProperties)
             {
                 this.wordDocumentProperties = wordDocumentProperties;
             }
 
-            #region PropertyEnumenator Implemented Interfaces
+            #region PropertyEnumerator Implemented Interfaces
 
 
             #region IEnumerator<DocumentProperty> Members

@@ -119,11 +119,11 @@ namespace Lanrinix.WordConnector.MSO
 		/// </summary>
 		public IRange AddInDocument(string path)
 		{
-			object Win = DynamicLink.InvokeGetProperty(this.innerObject,"ActiveWindow");
-			object win = DynamicLink.InvokeGetProperty(Win,"View");
+			object window = DynamicLink.InvokeGetProperty(this.innerObject,"ActiveWindow");
+			object view = DynamicLink.InvokeGetProperty(window,"View");
 			
 			// Print view is set at the end whatever view was active before.
-			DynamicLink.InvokeSetProperty(win,"Type",Consts.WdViewType.wdMasterView);
+			DynamicLink.InvokeSetProperty(view,"Type",Consts.WdViewType.wdMasterView);
 
 			object subdoc = DynamicLink.InvokeGetProperty(this.innerObject,"Subdocuments");
 			
@@ -136,7 +136,7 @@ namespace Lanrinix.WordConnector.MSO
 			
 			DynamicLink.InvokeMethod(subdoc,"Delete",null);
 
-			DynamicLink.InvokeSetProperty(win,"Type",Consts.WdViewType.wdPrintView);
+			DynamicLink.InvokeSetProperty(view,"Type",Consts.WdViewType.wdPrintView);
 			
 			// The returned Range has no parent.
 			return new Range(range);
@@ -148,12 +148,12 @@ namespace Lanrinix.WordConnector.MSO
 		/// </summary>
 		public void AddInDocumentEnd(string path)
 		{
-			object Win = DynamicLink.InvokeGetProperty(this.innerObject,"ActiveWindow");
-			object win = DynamicLink.InvokeGetProperty(Win,"View");
-			DynamicLink.InvokeSetProperty(win,"Type",Consts.WdViewType.wdMasterView);
+			object window = DynamicLink.InvokeGetProperty(this.innerObject,"ActiveWindow");
+			object view = DynamicLink.InvokeGetProperty(window,"View");
+			DynamicLink.InvokeSetProperty(view,"Type",Consts.WdViewType.wdMasterView);
 
 			object subdoc = DynamicLink.InvokeGetProperty(this.innerObject,"Subdocuments");
-			object sel = DynamicLink.InvokeGetProperty(Win,"Selection");
+			object sel = DynamicLink.InvokeGetProperty(window,"Selection");
 
 			DynamicLink.InvokeMethod(sel,"EndKey",Consts.WdUnits.wdStory);
 
@@ -163,7 +163,7 @@ namespace Lanrinix.WordConnector.MSO
 			
 			DynamicLink.InvokeMethod(subdoc,"Delete",null);
 
-			DynamicLink.InvokeSetProperty(win,"Type",Consts.WdViewType.wdPrintView);
+			DynamicLink.InvokeSetProperty(view,"Type",Consts.WdViewType.wdPrintView);
 		}		
 
 		/// <summary>
@@ -172,8 +172,8 @@ namespace Lanrinix.WordConnector.MSO
 		/// </summary>
 		public void GoToBookMark(IBookmark bm)
 		{
-			object Win = DynamicLink.InvokeGetProperty(this.innerObject,"ActiveWindow");
-			object sel = DynamicLink.InvokeGetProperty(Win,"Selection");
+			object window = DynamicLink.InvokeGetProperty(this.innerObject,"ActiveWindow");
+			object sel = DynamicLink.InvokeGetProperty(window,"Selection");
 			DynamicLink.InvokeMethod(sel,"Goto",Consts.WdGoToItem.wdGoToBookmark, System.Reflection.Missing.Value,System.Reflection.Missing.Value,bm.Name);
 		}
 

@@ -13,7 +13,7 @@ namespace Lanrinix.WordConnector.MSO
 		/// <summary>
 		/// Derives from the container base, so it exposes Count.
 		/// </summary>
-		public InlineShape(object InlineShape):base(InlineShape){
+		public InlineShape(object inlineShape):base(inlineShape){
 		}		
 	}
 }

@@ -8,8 +8,8 @@ namespace Lanrinix.WordConnector.MSO
     /// </summary>
     class InlineShapes : BaseObjectContainer, IInlineShapes
     {
-        public InlineShapes(object InlineShapes)
-            : base(InlineShapes)
+        public InlineShapes(object inlineShapes)
+            : base(inlineShapes)
         { }
 
         #region IInlineShapes Members

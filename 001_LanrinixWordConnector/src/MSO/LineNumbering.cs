@@ -9,8 +9,8 @@ namespace Lanrinix.WordConnector.MSO
     /// </summary>
     class LineNumbering : AbstractObjectClass, ILineNumbering
     {
-        public LineNumbering(object LineNumbering)
-            : base(LineNumbering)
+        public LineNumbering(object lineNumbering)
+            : base(lineNumbering)
         { }
 
         #region ILineNumbering Members

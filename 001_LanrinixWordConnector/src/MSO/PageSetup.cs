@@ -10,8 +10,8 @@ namespace Lanrinix.WordConnector.MSO
     /// </summary>
     class PageSetup : AbstractObjectClass, IPageSetup
     {
-        public PageSetup(object PageSetup)
-            : base(PageSetup)
+        public PageSetup(object pageSetup)
+            : base(pageSetup)
         { }
 
         #region IPageSetup Members

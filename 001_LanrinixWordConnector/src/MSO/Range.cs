@@ -47,11 +47,11 @@ namespace Lanrinix.WordConnector.MSO
 		/// <summary>
 		/// Like the start/end form, this replaces the wrapped object and returns this instance.
 		/// </summary>
-		private IRange this[int Index] 
+		private IRange this[int index] 
 		{
 			get	
 			{
-				object[] args = new object[]{Index};
+				object[] args = new object[]{index};
 				this.Object = DynamicLink.Invoke(this.parent ?? DynamicLink.InvokeGetProperty(this.Object,"Document") ,"Range",BindingFlags.InvokeMethod, args);
 				return this;
 			}

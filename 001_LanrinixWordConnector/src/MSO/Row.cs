@@ -12,7 +12,7 @@ namespace Lanrinix.WordConnector.MSO
 		/// <summary>
 		/// Exposes nothing beyond the wrapped object.
 		/// </summary>
-		public Row(object Row):base(Row){
+		public Row(object row):base(row){
 		}	
 	}
 }

@@ -9,7 +9,7 @@ namespace Lanrinix.WordConnector.MSO
 	/// 
 	class Rows : BaseObjectContainer, IRows{
 
-		public Rows(object Rows):base(Rows){
+		public Rows(object rows):base(rows){
 		}
 	
 		/// <summary>

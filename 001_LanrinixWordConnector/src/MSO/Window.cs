@@ -10,8 +10,8 @@ namespace Lanrinix.WordConnector.MSO
     /// </summary>
     class Window : AbstractObjectClass, IWindow
     {
-        public Window(object Window)
-            : base(Window)
+        public Window(object window)
+            : base(window)
         { }
 
         #region IWindow Members

@@ -4,7 +4,7 @@ using Lanrinix.WordConnector.Interfaces;
 
 namespace Lanrinix.WordConnector.OO{
 	/// <summary>
-	/// Summary description for AbstractObjectContainer.
+	/// Summary description for BaseObjectContainer.
 	/// </summary>
 	[System.Runtime.InteropServices.ComVisible(false)]
 	abstract class BaseObjectContainer{

@@ -10,8 +10,8 @@ namespace Lanrinix.WordConnector.OO
     {
         private int index;
         private object parent;
-        public Column(object Column, int index, object parent)
-            : base(Column)
+        public Column(object column, int index, object parent)
+            : base(column)
         {
             this.index = index;
             this.parent = parent;

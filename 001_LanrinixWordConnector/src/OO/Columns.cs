@@ -9,7 +9,7 @@ namespace Lanrinix.WordConnector.OO
 	/// 
 	class Columns : BaseObjectContainer, IColumns {
 		private object parent;
-		public Columns(object Columns, object parent):base(Columns){
+		public Columns(object columns, object parent):base(columns){
 			this.parent = parent;
 		}
 		

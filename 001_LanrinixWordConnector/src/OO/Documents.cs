@@ -39,11 +39,11 @@ namespace Lanrinix.WordConnector.OO
             }
         }
 
-        private void SetVisible(object Doc)
+        private void SetVisible(object document)
         {
             // The window is reached through the chain controller, frame, container window; each
             // step works on the result of the one before.
-            object contr = DynamicLink.Invoke(Doc, "getCurrentController",
+            object contr = DynamicLink.Invoke(document, "getCurrentController",
                 BindingFlags.InvokeMethod, null);
             object frame = DynamicLink.Invoke(contr, "getFrame",
                 BindingFlags.InvokeMethod, null);

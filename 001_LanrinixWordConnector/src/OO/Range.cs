@@ -28,7 +28,7 @@ namespace Lanrinix.WordConnector.OO
 			get	{return this;}
 		}
 
-		private IRange this[int Index] 
+		private IRange this[int index] 
 		{
 			get	{return this;}
 		}
