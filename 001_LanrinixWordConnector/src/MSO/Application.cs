@@ -27,7 +27,6 @@ namespace Lanrinix.WordConnector.MSO
             if (connectToExisting)
             {                
                 string officeApp = "Word.Application";
-                Type officeAppType = Type.GetTypeFromProgID(officeApp);
                 // GetActiveObject throws when no Word instance is registered as running.
                 this.application = Marshal.GetActiveObject(officeApp);
                 documents = new Documents(DynamicLink.Invoke(application, "Documents", BindingFlags.GetProperty, null), this);

@@ -36,10 +36,9 @@ namespace Lanrinix.WordConnector.MSO
         {
             get
             {
-                object ShowHidden = DynamicLink.InvokeGetProperty(list, "ShowHidden");
                 // The COM result is unboxed straight to bool, so a null or a non-boolean value
                 // throws here.
-                return (bool)ShowHidden;
+                return (bool)DynamicLink.InvokeGetProperty(list, "ShowHidden");
             }
             set
             { DynamicLink.InvokeSetProperty(this.list, "ShowHidden", value); }

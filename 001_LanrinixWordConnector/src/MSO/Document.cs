@@ -108,8 +108,7 @@ namespace Lanrinix.WordConnector.MSO
 		{	
 			get
 			{
-				IContent s = new Content(DynamicLink.InvokeGetProperty(this.innerObject,"Content"));
-				return s;
+				return new Content(DynamicLink.InvokeGetProperty(this.innerObject,"Content"));
 			}
 		}
 		

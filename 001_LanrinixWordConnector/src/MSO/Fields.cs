@@ -48,9 +48,8 @@ namespace Lanrinix.WordConnector.MSO
         {
             get
             {
-                object Data = DynamicLink.InvokeGetProperty(innerObject, "Data");
                 // A non-string COM value makes this cast throw.
-                return (string)Data;
+                return (string)DynamicLink.InvokeGetProperty(innerObject, "Data");
             }
         }
 
@@ -58,9 +57,8 @@ namespace Lanrinix.WordConnector.MSO
         {
             get
             {
-                object Result = DynamicLink.InvokeGetProperty(innerObject, "Result");
                 // The result range gets a null owner, so its indexers reach the range's own document.
-                return new Range(Result, null);
+                return new Range(DynamicLink.InvokeGetProperty(innerObject, "Result"), null);
             }
         }
 

@@ -26,14 +26,11 @@ namespace Lanrinix.WordConnector.MSO
 		}
 
 		/// <summary>
-		/// Each read wraps a new Bookmark, and the null given to its constructor is replaced before
-		/// returning.
+		/// Each read wraps a new Bookmark.
 		/// </summary>
 		public IBookmark RefersToBookmark{
 			get{
-				Bookmark bk = new Bookmark(null);
-				bk.Object = DynamicLink.InvokeGetProperty(this.innerObject,"RefersToBookmark");
-				return bk;
+				return new Bookmark(DynamicLink.InvokeGetProperty(this.innerObject,"RefersToBookmark"));
 			}
 		}
 	
