@@ -6,7 +6,7 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>
-    /// Job G1: no COM object can be made here, so the joins of Interop.GalveRix are read by
+    /// No COM object can be made here, so the joins of Interop.GalveRix are read by
     /// reflection, as the runtime reads them when `new X()` is called on Windows.
     /// </summary>
     public class GalveRixTests

@@ -11,7 +11,7 @@ using Word = Stubs.Word;
 namespace Program.Tests
 {
     /// <summary>
-    /// Jobs W2-W9: each starts as MSO.Application starts them, from MSO.Documents over Word's
+    /// Each test starts as MSO.Application starts it, from MSO.Documents over Word's
     /// Documents collection (here the stand-in's), and reads the result back from the stand-in.
     /// </summary>
     public class WordTests : IDisposable
@@ -49,7 +49,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void W2_DocumentsAreAddedBlankOrFromATemplateAndFoundByIndexOrName()
+        public void DocumentsAreAddedBlankOrFromATemplateAndFoundByIndexOrName()
         {
             documents.Add();
             documents.Add(FileWith("letter.dot", "Dear reader,"));
@@ -65,7 +65,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void W3_TextIsWrittenAndFormattedThroughRanges()
+        public void TextIsWrittenAndFormattedThroughRanges()
         {
             IDocument document = NewDocument("");
             IRange all = document.Range();
@@ -107,7 +107,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void W4_BookmarksAreAddedFilledAndReached()
+        public void BookmarksAreAddedFilledAndReached()
         {
             IDocument document = NewDocument("To: \rFrom: ");
             Word.Document host = Host<Word.Document>(document);
@@ -134,7 +134,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void W5_CustomPropertiesAreWalkedFromOneAndFieldsShowThem()
+        public void CustomPropertiesAreWalkedFromOneAndFieldsShowThem()
         {
             IDocument document = NewDocument("Client: ?\rAmount: ?");
             Word.Document host = Host<Word.Document>(document);
@@ -167,7 +167,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void W6_TableCellsAreWrittenByCellColumnAndNewRow()
+        public void TableCellsAreWrittenByCellColumnAndNewRow()
         {
             IDocument document = NewDocument("");
             Word.Table table = Host<Word.Document>(document).Tables.Add(2, 2);
@@ -187,7 +187,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void W7_SectionsTakePageSetupLineNumberingAndHeaders()
+        public void SectionsTakePageSetupLineNumberingAndHeaders()
         {
             IDocument document = NewDocument("");
             Word.Sections sections = Host<Word.Document>(document).Sections;
@@ -210,7 +210,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void W8_FilesPicturesAndTheClipboardAreInserted()
+        public void FilesPicturesAndTheClipboardAreInserted()
         {
             IDocument document = NewDocument("Body");
             Word.Document host = Host<Word.Document>(document);
@@ -236,7 +236,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void W9_DocumentsAreSavedCountedAndClosed()
+        public void DocumentsAreSavedCountedAndClosed()
         {
             IDocument document = NewDocument("Hello world.\rSecond line");
             IDocument other = documents.Add();

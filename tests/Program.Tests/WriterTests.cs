@@ -10,7 +10,7 @@ using Writer = Stubs.Writer;
 namespace Program.Tests
 {
     /// <summary>
-    /// Jobs O1-O3, from new OO.Application(): DynamicLink.ServiceManager makes the Writer
+    /// Each test starts from new OO.Application(): DynamicLink.ServiceManager makes the Writer
     /// stand-in's service manager through Interaction.CreateObject, by its ProgId.
     /// </summary>
     public class WriterTests : IDisposable
@@ -44,7 +44,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void O1_DocumentsAreLoadedBlankOrFromATemplateAndShownOrHidden()
+        public void DocumentsAreLoadedBlankOrFromATemplateAndShownOrHidden()
         {
             IDocument blank = app.Documents.Add();
             string template = FileWith("letter.ott", "Dear reader,");
@@ -68,7 +68,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void O2_TableCellsAreWrittenAsFormulasByColumnAndRow()
+        public void TableCellsAreWrittenAsFormulasByColumnAndRow()
         {
             IDocument document = app.Documents.Add();
             var table = Host<Writer.TextDocument>(document).Tables.Add(new Writer.TextTable(3, 2));
@@ -82,7 +82,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void O3_BreaksFilesAndPasteAreDispatchedAndSectionsReached()
+        public void BreaksFilesAndPasteAreDispatchedAndSectionsReached()
         {
             IDocument document = app.Documents.Add();
             var host = Host<Writer.TextDocument>(document);
