@@ -12,7 +12,7 @@ namespace Lanrinix.WordConnector.MSO
 	class Range : AbstractObjectClass, IRange{
 		/// <summary>
 		/// The object whose Range member the indexers call. It is null when the one-argument
-		/// constructor is used; the indexers then call the Range of the range's own document.
+		/// constructor is used.
 		/// </summary>
 		private object parent;
 
@@ -21,6 +21,14 @@ namespace Lanrinix.WordConnector.MSO
 		}
 		public Range(object range):base(range){
 			this.parent = null;
+		}
+
+		/// <summary>
+		/// The object whose Range member the indexers call: the parent, or else the range's own
+		/// document.
+		/// </summary>
+		private object RangeOwner{
+			get{ return this.parent ?? DynamicLink.InvokeGetProperty(this.Object,"Document"); }
 		}
 
 		public string Text{
@@ -39,7 +47,7 @@ namespace Lanrinix.WordConnector.MSO
 			get	
 			{
 				object[] args = new object[]{start,end};
-				this.Object = DynamicLink.Invoke(this.parent ?? DynamicLink.InvokeGetProperty(this.Object,"Document") ,"Range",BindingFlags.InvokeMethod, args);
+				this.Object = DynamicLink.Invoke(this.RangeOwner,"Range",BindingFlags.InvokeMethod, args);
 				return this;
 			}
 		}
@@ -52,7 +60,7 @@ namespace Lanrinix.WordConnector.MSO
 			get	
 			{
 				object[] args = new object[]{index};
-				this.Object = DynamicLink.Invoke(this.parent ?? DynamicLink.InvokeGetProperty(this.Object,"Document") ,"Range",BindingFlags.InvokeMethod, args);
+				this.Object = DynamicLink.Invoke(this.RangeOwner,"Range",BindingFlags.InvokeMethod, args);
 				return this;
 			}
 		}
